@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using BlogMove.Tests;
@@ -46,10 +47,11 @@ namespace F2M.Tests
 		}
 		
 		[Fact]
-		public void Convert_AppendsTheEucJpTextAsUtf8()
+		public void Convert_WritesTheEucJpTextAsUtf8()
 		{
 			string fc2 = Path.Combine(dir, "fc2.txt"), mt = Path.Combine(dir, "mt.txt");
 			File.WriteAllText(fc2, "日本語のブログ\n", Encoding.GetEncoding("EUC-JP"));
+			File.WriteAllText(mt, "前の内容\n");
 			Get<TextBox>(form, "txtFC2inputFilename").Text = fc2;
 			Get<TextBox>(form, "txtMToutputFilename").Text = mt;
 			using (Answers answers = new Answers("", "")) {
@@ -57,7 +59,18 @@ namespace F2M.Tests
 				Get<Button>(form, "cmdStartConvert").PerformClick();
 				Assert.Equal("変換が完了しました。\n\nファイル名:\n  " + mt, answers.messages[1]);
 			}
-			Assert.Equal("日本語のブログ\n日本語のブログ\n", File.ReadAllText(mt, Encoding.UTF8));
+			// 上書きを確認したファイルは置き換わる
+			Assert.Equal("日本語のブログ\n", File.ReadAllText(mt, Encoding.UTF8));
+			Assert.True(Get<Button>(form, "cmdStartConvert").Enabled);
+		}
+		
+		[Fact]
+		public void Convert_WithNoFileChosen_SaysItFailed()
+		{
+			using (Answers answers = new Answers("")) {
+				Get<Button>(form, "cmdStartConvert").PerformClick();
+				Assert.StartsWith("変換に失敗しました。", answers.messages.Single());
+			}
 			Assert.True(Get<Button>(form, "cmdStartConvert").Enabled);
 		}
 	}

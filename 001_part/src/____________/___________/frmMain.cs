@@ -73,11 +73,14 @@ namespace F2M
 				Thread.Sleep(500);
 				
 				StreamReader sr = new StreamReader(txtFC2inputFilename.Text, System.Text.Encoding.GetEncoding("EUC-JP"));
-				System.IO.File.AppendAllText(txtMToutputFilename.Text, sr.ReadToEnd(), System.Text.Encoding.UTF8);
+				System.IO.File.WriteAllText(txtMToutputFilename.Text, sr.ReadToEnd(), System.Text.Encoding.UTF8);
 				sr.Dispose();
+				MessageBox.Show(this, "変換が完了しました。\n\nファイル名:\n  " + txtMToutputFilename.Text, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+			}
+			catch(Exception ex){
+				MessageBox.Show(this, "変換に失敗しました。\n\n" + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			finally{
-				MessageBox.Show(this, "変換が完了しました。\n\nファイル名:\n  " + txtMToutputFilename.Text, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				//画面無効解除
 				lblConvertStatus.Text = "";
 				grpFC2.Enabled = true;
