@@ -150,7 +150,7 @@ namespace G2M
 				}
 				
 				// ウィンドウがあるかどうかチェック
-				gbwHwnd = FindWindow(@"Afx:00400000:b:00010011:00000006:05E00617", @"ブログライター");
+				gbwHwnd = FindWindow(@"Afx:00400000:b:00010011:00000006:05E00617", @"goo ブログライター");
 				
 				Application.DoEvents();
 				if (frm2.stopBlogCheck) return;
