@@ -156,6 +156,21 @@ namespace G2M.Tests
 		}
 		
 		[Fact]
+		public void Export_WithAnEntryFileGone_SaysItFailed()
+		{
+			string mt = Path.Combine(dir, "mt.txt");
+			Refresh();
+			File.Delete(Path.Combine(dir, "goo", "RssReader3", "weblogs", "blog1", "entry_102.plist"));
+			Get<TextBox>(form, "txtMToutputFilename").Text = mt;
+			using (Answers answers = new Answers("", "")) {
+				Get<Button>(form, "cmdMToutputStart").PerformClick();
+				Assert.StartsWith("変換に失敗しました。", answers.messages[1]);
+			}
+			Assert.False(File.Exists(mt));
+			Assert.True(Get<Button>(form, "cmdMToutputStart").Enabled);
+		}
+		
+		[Fact]
 		public void Export_WritesTheMovableTypeFile()
 		{
 			string mt = Path.Combine(dir, "mt.txt");

@@ -505,6 +505,10 @@ namespace G2M
 					
 					// バー満タン
 					pgbMToutputStatus.Value++;
+					
+					MessageBox.Show(this, @"完了しました。", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				} catch (Exception ex) {
+					MessageBox.Show(this, "変換に失敗しました。\n\n" + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 				} finally {
 					grpSelectBlogWriter.Enabled = true;
 					grpBlogCheck.Enabled = true;
@@ -512,7 +516,6 @@ namespace G2M
 					cmdMToutputBrowse.Enabled = true;
 					cmdMToutputStart.Enabled = true;
 					
-					MessageBox.Show(this, @"完了しました。", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
 					pgbMToutputStatus.Value = 0;
 				}
 			}
