@@ -59,7 +59,7 @@ namespace F2M.Tests
 				Get<Button>(form, "cmdStartConvert").PerformClick();
 				Assert.Equal("変換が完了しました。\n\nファイル名:\n  " + mt, answers.messages[1]);
 			}
-			// 上書きを確認したファイルは置き換わる
+			// 既存のファイルは置き換わる
 			Assert.Equal("日本語のブログ\n", File.ReadAllText(mt, Encoding.UTF8));
 			Assert.True(Get<Button>(form, "cmdStartConvert").Enabled);
 		}
