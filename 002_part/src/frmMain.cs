@@ -156,22 +156,19 @@ namespace G2M
 				if (frm2.stopBlogCheck) return;
 				
 				// 手動更新
-				SetForegroundWindow(gbwHwnd);
-				SendKeys.SendWait(@"%F");
+				if (SetForegroundWindow(gbwHwnd) != 0) SendKeys.SendWait(@"%F");
 				Thread.Sleep(500);
 				Application.DoEvents();
 				if (frm2.stopBlogCheck) return;
 				
-				SetForegroundWindow(gbwHwnd);
-				SendKeys.SendWait("R");
+				if (SetForegroundWindow(gbwHwnd) != 0) SendKeys.SendWait("R");
 				Thread.Sleep((int) nudBlogCheckRefreshWaitingTime.Value);
 				
 				Application.DoEvents();
 				if (frm2.stopBlogCheck) return;
 				
 				// 終了
-				SetForegroundWindow(gbwHwnd);
-				SendKeys.SendWait(@"%{F4}");
+				if (SetForegroundWindow(gbwHwnd) != 0) SendKeys.SendWait(@"%{F4}");
 				Thread.Sleep(500);
 				
 				Application.DoEvents();
