@@ -1,7 +1,7 @@
 #!/bin/sh
 # Sets what the programs need here, then runs the command it is given:
 #   stubs/run.sh dotnet test BlogMove.sln
-#   stubs/run.sh mono 002_part/bin/Debug/net48/G2M.exe
+#   stubs/run.sh mono G2M/bin/Debug/net48/G2M.exe
 set -e
 stubs=$(cd "$(dirname "$0")" && pwd)
 built="$stubs/.build"
