@@ -149,7 +149,7 @@ namespace G2M
 			this.lnkHP.Name = "lnkHP";
 			this.lnkHP.Size = new System.Drawing.Size(206, 29);
 			this.lnkHP.TabIndex = 7;
-			((System.Windows.Forms.Label)(this.lnkHP)).TabStop = true;
+			this.lnkHP.TabStop = true;
 			this.lnkHP.Text = "http://tool.maker1.example/blogmove/\r\nヘルプもこちら";
 			this.lnkHP.TextAlign = System.Drawing.ContentAlignment.TopRight;
 			this.lnkHP.UseCompatibleTextRendering = true;
@@ -195,7 +195,7 @@ namespace G2M
 			this.lnkGBWdownload.Name = "lnkGBWdownload";
 			this.lnkGBWdownload.Size = new System.Drawing.Size(97, 12);
 			this.lnkGBWdownload.TabIndex = 5;
-			((System.Windows.Forms.Label)(this.lnkGBWdownload)).TabStop = true;
+			this.lnkGBWdownload.TabStop = true;
 			this.lnkGBWdownload.Text = "ダウンロードサイトへ";
 			this.lnkGBWdownload.VisitedLinkColor = System.Drawing.Color.FromArgb(0, 51, 102);
 			this.lnkGBWdownload.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkGBWdownload_LinkClicked);
