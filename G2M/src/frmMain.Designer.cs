@@ -223,7 +223,7 @@ namespace G2M
 			this.cmdSelectBlogWriterGBWSearchEXE.TabIndex = 2;
 			this.cmdSelectBlogWriterGBWSearchEXE.Text = "再検索(&R)";
 			this.cmdSelectBlogWriterGBWSearchEXE.UseVisualStyleBackColor = true;
-			this.cmdSelectBlogWriterGBWSearchEXE.Click += new System.EventHandler(this.cmdSelectBlogGBWSearchEXE_Click);
+			this.cmdSelectBlogWriterGBWSearchEXE.Click += new System.EventHandler(this.cmdSelectBlogWriterGBWSearchEXE_Click);
 			// 
 			// txtSelectBlogWriterGBWPathEXE
 			// 
@@ -232,7 +232,7 @@ namespace G2M
 			this.txtSelectBlogWriterGBWPathEXE.Name = "txtSelectBlogWriterGBWPathEXE";
 			this.txtSelectBlogWriterGBWPathEXE.Size = new System.Drawing.Size(423, 19);
 			this.txtSelectBlogWriterGBWPathEXE.TabIndex = 1;
-			this.txtSelectBlogWriterGBWPathEXE.TextChanged += new System.EventHandler(this.txtSelectBlogGBWPathEXE_TextChanged);
+			this.txtSelectBlogWriterGBWPathEXE.TextChanged += new System.EventHandler(this.txtSelectBlogWriterGBWPathEXE_TextChanged);
 			// 
 			// lblSelectBlogWriterGBWPath
 			// 

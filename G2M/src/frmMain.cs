@@ -60,7 +60,7 @@ namespace G2M
 		#region goo ブログライターを検索して登録する
 
 
-		private void cmdSelectBlogGBWSearchEXE_Click(System.Object sender, System.EventArgs e)
+		private void cmdSelectBlogWriterGBWSearchEXE_Click(System.Object sender, System.EventArgs e)
 		{
 			RegistryKey rk1 = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\SharedDLLs");
 			if (rk1 != null) {
@@ -333,7 +333,7 @@ namespace G2M
 
 		#region exe 値が変更された
 		
-		private void txtSelectBlogGBWPathEXE_TextChanged(object sender, EventArgs e)
+		private void txtSelectBlogWriterGBWPathEXE_TextChanged(object sender, EventArgs e)
 		{
 			CheckGRRPath();
 		}
